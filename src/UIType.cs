@@ -1,0 +1,8 @@
+public enum UIType
+{
+	
+	UIIphone,
+	UIRetina,
+	UIIpad,
+	UIOther
+}
